@@ -23,12 +23,10 @@ public class SetViewPresenter : ViewPresenterMono<SetViewPresenter, SetView>
 				break;
 			case ViewEvent.CameraChange:
 				// The payload must be a boxed int. Any other type makes the cast throw.
-				int tempCamera = (int)o;
-				SetManager.Instance.CameraType = tempCamera;
+				SetManager.Instance.CameraType = (int)o;
 				break;
 			case ViewEvent.ControlChange:
-				int tempControl = (int)o;
-				SetManager.Instance.ControlType = tempControl;
+				SetManager.Instance.ControlType = (int)o;
 				break;
 			case ViewEvent.Back:
 				// Stored sensitivity is the slider value times 50, so 0.4 becomes 20. ShowSeting
